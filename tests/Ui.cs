@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace mineno.Tests
+{
+    // Drives the real forms: their controls, modal boxes, and the stand-ins' output folder.
+    static class Ui
+    {
+        public static readonly string Root = FindRoot();
+        public static readonly string StubOut = Path.Combine(Root, "stubs", "out");
+
+        static string FindRoot()
+        {
+            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!Directory.Exists(Path.Combine(dir.FullName, "stubs"))) dir = dir.Parent;
+            return dir.FullName;
+        }
+
+        public static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        public static void Raise(Control control, string onEvent)
+        {
+            typeof(Control).GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        // Runs the action and closes each message box it shows, returning their texts.
+        public static List<string> Answering(Action action)
+        {
+            var texts = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().ToList())
+                    if (box.GetType().Name.EndsWith("MessageBoxForm"))
+                    {
+                        texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                        box.Close();
+                    }
+            };
+            timer.Start();
+            try { action(); PumpUntil(() => false, 0.3); }
+            finally { timer.Dispose(); }
+            return texts;
+        }
+
+        // Runs the action with the stand-ins out of reach, as when there is no connection.
+        public static void Offline(Action action)
+        {
+            IWebProxy proxy = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9");
+            try { action(); }
+            finally { WebRequest.DefaultWebProxy = proxy; }
+        }
+
+        public static bool PumpUntil(Func<bool> done, double seconds)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            return done();
+        }
+    }
+}
