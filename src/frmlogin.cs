@@ -127,6 +127,7 @@ namespace mineno
                     var httpResponse = (HttpWebResponse)req.GetResponse();
                     var sr = new StreamReader(httpResponse.GetResponseStream());
                     string Textresult = sr.ReadToEnd();
+                    httpResponse.Close();
                     string[] textchange = Textresult.Split('"');
                     string result = textchange[3];
                     if (result != "0")
@@ -209,6 +210,7 @@ namespace mineno
                     var httpResponse = (HttpWebResponse)req.GetResponse();
                     var sr = new StreamReader(httpResponse.GetResponseStream());
                     string Textresult = sr.ReadToEnd();
+                    httpResponse.Close();
                     string[] textchange = Textresult.Split('"');
                     string result = textchange[3];
                     if (result == "0")

@@ -2277,6 +2277,7 @@ namespace mineno
                 HttpWebResponse response = (HttpWebResponse)request.GetResponse();
                 var reader = new StreamReader(response.GetResponseStream());
                 string item = reader.ReadToEnd();
+                response.Close();
                 string[] parsedString = item.Split('"');
                 item = parsedString[3];
 

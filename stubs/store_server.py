@@ -50,6 +50,8 @@ POSTS = {
 
 
 class Handler(BaseHTTPRequestHandler):
+    protocol_version = "HTTP/1.1"  # as the real servers speak
+
     def target(self):
         url = urlsplit(self.path)
         return (url.hostname or self.headers.get("Host", "")).lower(), unquote(url.path)
