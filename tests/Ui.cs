@@ -34,8 +34,9 @@ namespace mineno.Tests
             typeof(Control).GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
 
-        // Runs the action and closes each message box it shows, returning their texts.
-        public static List<string> Answering(Action action)
+        // Runs the action, answers the folder dialog with OK and closes each message box it
+        // shows, waiting for the given number of boxes; returns their texts.
+        public static List<string> Answering(Action action, int boxes = 0)
         {
             var texts = new List<string>();
             var timer = new Timer { Interval = 100 };
@@ -47,11 +48,18 @@ namespace mineno.Tests
                         texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
                         box.Close();
                     }
+                    else if (box.GetType().Name == "DialogForm")
+                        All(box).OfType<Button>().First(b => b.Text == "OK").PerformClick();
             };
             timer.Start();
-            try { action(); PumpUntil(() => false, 0.3); }
+            try { action(); PumpUntil(() => texts.Count >= boxes, 30); }
             finally { timer.Dispose(); }
             return texts;
+        }
+
+        static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
         // Runs the action with the stand-ins out of reach, as when there is no connection.
