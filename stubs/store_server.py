@@ -77,7 +77,7 @@ class Handler(BaseHTTPRequestHandler):
         self.end_headers()
         try:
             with open(file, "rb") as f:
-                for chunk in iter(lambda: f.read(64 * 1024), b""):
+                for chunk in iter(lambda: f.read(16 * 1024), b""):
                     self.wfile.write(chunk)
                     time.sleep(0.05)
         except ConnectionError:
