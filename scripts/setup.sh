@@ -16,6 +16,9 @@ if [ ! -f "$out/cert.pem" ]; then
   openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj /CN=smtpout.secureserver.net \
     -addext subjectAltName=DNS:smtpout.secureserver.net -keyout "$out/key.pem" -out "$out/cert.pem" 2> /dev/null
 fi
+for old in ~/.config/.mono/certs/Trust/*.cer; do  # a certificate of another checkout for the same name
+  openssl x509 -inform der -in "$old" -noout -subject 2> /dev/null | grep -q smtpout.secureserver.net && rm "$old"
+done
 cert-sync --user "$out/cert.pem" > /dev/null
 grep -q " smtpout.secureserver.net" /etc/hosts || echo "127.0.0.1 smtpout.secureserver.net" >> /etc/hosts
 
