@@ -19,6 +19,7 @@ fi
 for old in ~/.config/.mono/certs/Trust/*.cer; do  # a certificate of another checkout for the same name
   openssl x509 -inform der -in "$old" -noout -subject 2> /dev/null | grep -q smtpout.secureserver.net && rm "$old"
 done
+rm -f ~/.config/.mono/new-certs/Trust/"$(openssl x509 -in "$out/cert.pem" -noout -subject_hash)".0  # Mono's copy of it
 cert-sync --user "$out/cert.pem" > /dev/null
 grep -q " smtpout.secureserver.net" /etc/hosts || echo "127.0.0.1 smtpout.secureserver.net" >> /etc/hosts
 
