@@ -22,10 +22,15 @@ namespace mineno.Tests
                 Assert.Equal("Email", name.Text);
 
                 Ui.Raise(pass, "OnEnter");
+                Assert.Equal("", pass.Text);
+                Ui.Raise(pass, "OnLeave");
+                Assert.Equal("Password", pass.Text);
+
+                Ui.Raise(pass, "OnEnter");
                 pass.Text = "secret";
-                Assert.True(pass.UseSystemPasswordChar);
                 Ui.Raise(pass, "OnLeave");
                 Assert.Equal("secret", pass.Text);
+                Assert.True(pass.UseSystemPasswordChar);
             }
         }
 
