@@ -16,8 +16,7 @@ namespace mineno.Tests
         {
             Directory.CreateDirectory(folder);
             login.Show();
-            Ui.Get<TextBox>(login, "txtloginName").Text = "ravi@shop.example";
-            Ui.Get<TextBox>(login, "textloginpass").Text = "ravi-pass";
+            Ui.Fill(login, "ravi@shop.example", "ravi-pass");
             Ui.Get<Button>(login, "btnMineNoSubmit").PerformClick();
             home = Application.OpenForms.OfType<home>().Single();
             Ui.Get<FolderBrowserDialog>(home, "folderBrowserDialog1").SelectedPath = folder;

@@ -6,12 +6,6 @@ namespace mineno.Tests
 {
     public class SignInTests
     {
-        static void Fill(frmlogin login, string email, string password)
-        {
-            Ui.Get<TextBox>(login, "txtloginName").Text = email;
-            Ui.Get<TextBox>(login, "textloginpass").Text = password;
-        }
-
         static home OpenHome()
         {
             return Application.OpenForms.OfType<home>().SingleOrDefault();
@@ -25,11 +19,11 @@ namespace mineno.Tests
                 login.Show();
                 var signIn = Ui.Get<Button>(login, "btnMineNoSubmit");
 
-                Fill(login, "anna@shop.example", "wrong");
+                Ui.Fill(login, "anna@shop.example", "wrong");
                 for (int attempt = 0; attempt < 3; attempt++)
                     Assert.Equal(new[] { "Invalid Password or Username" }, Ui.Answering(signIn.PerformClick));
 
-                Fill(login, "anna@shop.example", "anna2024");
+                Ui.Fill(login, "anna@shop.example", "anna2024");
                 Assert.Equal(new[] { "No Internet connection" }, Ui.Answering(() => Ui.Offline(signIn.PerformClick)));
                 Assert.Null(OpenHome());
 

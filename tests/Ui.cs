@@ -29,6 +29,12 @@ namespace mineno.Tests
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
+        public static void Fill(frmlogin login, string email, string password)
+        {
+            Get<TextBox>(login, "txtloginName").Text = email;
+            Get<TextBox>(login, "textloginpass").Text = password;
+        }
+
         public static void Raise(Control control, string onEvent)
         {
             typeof(Control).GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
