@@ -23,7 +23,6 @@ rm -f ~/.config/.mono/new-certs/Trust/"$(openssl x509 -in "$out/cert.pem" -noout
 cert-sync --user "$out/cert.pem" > /dev/null
 grep -q " smtpout.secureserver.net" /etc/hosts || echo "127.0.0.1 smtpout.secureserver.net" >> /etc/hosts
 
-pkill -f "stubs/(store|mail)_server.py" || true  # a stand-in left running holds the ports
 python3 "$root/stubs/store_server.py" 8765 > "$out/store.log" 2>&1 &
 pids=$!
 /usr/bin/python3 "$root/stubs/mail_server.py" "$out/cert.pem" "$out/key.pem" > "$out/mail.log" 2>&1 &
