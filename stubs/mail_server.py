@@ -18,7 +18,8 @@ MAIL = os.path.join(HERE, "out", "mail")
 def check_login(server, session, envelope, mechanism, auth_data):
     with open(os.path.join(HERE, "mail_account.txt")) as f:
         login, password = f.read().split()
-    return AuthResult(success=auth_data.login.decode() == login and auth_data.password.decode() == password)
+    ok = auth_data.login.decode() == login and auth_data.password.decode() == password
+    return AuthResult(success=ok, handled=False)  # handled=False: a refusal is answered with 535
 
 
 class SaveMail:
