@@ -2769,12 +2769,22 @@ namespace mineno
         {
             timer2.Interval = 12000;
             timer2.Enabled = true;
-            MessageBox.Show("File download completed"); 
+            if (e.Error != null)
+            {
+                log.WriteErrorLog(e.Error.ToString());
+                System.IO.File.Delete(folderBrowserDialog1.SelectedPath + path);
+                MessageBox.Show("File download failed");
+            }
+            else
+            {
+                MessageBox.Show("File download completed");
+            }
             panel_progresbar.Visible = false;
             progressBar1.Value = 0;
             btnget.Visible = true;
             btndownloader_close.Visible = true;
             wcdownloader.DownloadFileCompleted -= new AsyncCompletedEventHandler(this.filedownloadcomplete);
+            wcdownloader.DownloadProgressChanged -= new DownloadProgressChangedEventHandler(this.ProgressChanged);
             swdownloader.Reset();
         }
 

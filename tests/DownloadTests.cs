@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -69,6 +70,12 @@ namespace mineno.Tests
             Ui.Raise(Ui.Get<Panel>(home, "panel_wholesale"), "OnClick");
             Assert.Equal(new[] { "No Internet connection" }, Ui.Answering(() => Ui.Offline(get.PerformClick), 1));
             Assert.Equal(new[] { "Coming Soon.." }, Ui.Answering(get.PerformClick, 1));
+            Assert.True(get.Visible);
+            Assert.False(File.Exists(Path.Combine(folder, "ZKPOS_Wholesale.rar")));
+
+            List<string> texts = null;
+            Ui.FailingOnRepeat(() => texts = Ui.Answering(get.PerformClick, 1));
+            Assert.Equal(new[] { "File download failed" }, texts);
             Assert.True(get.Visible);
             Assert.False(File.Exists(Path.Combine(folder, "ZKPOS_Wholesale.rar")));
         }

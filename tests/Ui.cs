@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -71,8 +73,41 @@ namespace mineno.Tests
         // Runs the action with the stand-ins out of reach, as when there is no connection.
         public static void Offline(Action action)
         {
+            Through(new WebProxy("http://127.0.0.1:9"), action);
+        }
+
+        // Runs the action through a proxy that answers each request the first time and with a
+        // server error when it comes again, as when the store fails once a download has begun.
+        public static void FailingOnRepeat(Action action)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            var seen = new HashSet<string>();
+            listener.Start();
+            new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                        using (TcpClient client = listener.AcceptTcpClient())
+                            try
+                            {
+                                string request = new StreamReader(client.GetStream()).ReadLine();
+                                string answer = seen.Add(request) ? "200 OK\r\nContent-Length: 2\r\n" : "500 Internal Server Error\r\nContent-Length: 0\r\n";
+                                byte[] bytes = Encoding.ASCII.GetBytes("HTTP/1.1 " + answer + "Connection: close\r\n\r\nok");
+                                client.GetStream().Write(bytes, 0, bytes.Length);
+                            }
+                            catch (IOException) { }
+                }
+                catch (Exception) { }  // the listener stopped
+            }) { IsBackground = true }.Start();
+            try { Through(new WebProxy("http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port), action); }
+            finally { listener.Stop(); }
+        }
+
+        static void Through(IWebProxy through, Action action)
+        {
             IWebProxy proxy = WebRequest.DefaultWebProxy;
-            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9");
+            WebRequest.DefaultWebProxy = through;
             try { action(); }
             finally { WebRequest.DefaultWebProxy = proxy; }
         }
