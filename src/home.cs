@@ -1966,11 +1966,18 @@ namespace mineno
             XmlDocument doc = new XmlDocument();
             XmlReaderSettings settings = new XmlReaderSettings();
             settings.DtdProcessing = DtdProcessing.Ignore;
-            using (XmlReader reader = XmlReader.Create(@"http://store.example/mineno_software/softwarelist.xml", settings))
+            try
             {
-                doc.Load(reader);
+                using (XmlReader reader = XmlReader.Create(@"http://store.example/mineno_software/softwarelist.xml", settings))
+                {
+                    doc.Load(reader);
+                }
             }
-            XmlNodeList items = doc.DocumentElement.SelectNodes("/itemnew/item");
+            catch (Exception ex)
+            {
+                log.WriteErrorLog(ex.ToString());
+            }
+            XmlNodeList items = doc.SelectNodes("/itemnew/item");
 
             foreach (XmlNode item in items)
             {

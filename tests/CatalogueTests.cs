@@ -35,5 +35,17 @@ namespace mineno.Tests
                     Assert.Equal((string)items[i].Element("description"), Ui.Get<string>(home, Tiles[i, 2]));
                 }
         }
+
+        [Fact]
+        public void HomeOpensWhenTheStoresListCannotBeHad()
+        {
+            home home = null;
+            Ui.Offline(() => home = new home());
+            using (home)
+            {
+                home.Show();
+                Assert.Equal("0", Ui.Get<string>(home, "ver_res_new"));
+            }
+        }
     }
 }
