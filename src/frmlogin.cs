@@ -31,7 +31,7 @@ namespace mineno
             MailMessage mm = new MailMessage();
             SmtpClient sc = new SmtpClient();
             sc.Host = "smtpout.secureserver.net";
-            sc.Timeout = Int32.MaxValue;
+            sc.Timeout = 100000;
             mm.From = new MailAddress(mailsender);
             mm.To.Add(new MailAddress(reciver));
             mm.IsBodyHtml = true;
@@ -52,7 +52,13 @@ namespace mineno
             }
             catch (Exception ex)
             {
+                log.WriteErrorLog(ex.ToString());
+                this.lblpasw.ForeColor = Color.Red;
+                lblpasw.Text = "Password could not be sent";
+                this.lblpasw.Visible = true;
             }
+            mm.Dispose();
+            sc.Dispose();
         }
         #endregion 
         ErrorLogClass log = new ErrorLogClass();
@@ -232,7 +238,11 @@ namespace mineno
             }
             catch(Exception Ex)
             {
-                
+                label4.Visible = false;
+                log.WriteErrorLog(Ex.ToString());
+                this.lblpasw.ForeColor = Color.Red;
+                lblpasw.Text = "Password could not be sent";
+                this.lblpasw.Visible = true;
             }
         }
         #endregion

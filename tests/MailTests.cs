@@ -72,5 +72,26 @@ namespace mineno.Tests
                 Assert.True(card.Enabled);
             }
         }
+
+        [Fact]
+        public void AFailedLookupOrMailIsTold()
+        {
+            using (frmlogin login = OpenFindPassword())
+            {
+                var label = Ui.Get<Label>(login, "lblpasw");
+                string[] before = Mails();
+                login.sendmail("Your password", "help@retail.example", "not-the-password", "ravi@shop.example");
+                Assert.Equal("Password could not be sent", label.Text);
+                Assert.Equal(Color.Red, label.ForeColor);
+                Assert.True(label.Visible);
+
+                label.Visible = false;
+                Ui.Get<TextBox>(login, "txtemail").Text = "ravi@shop.example";
+                Ui.Offline(Ui.Get<Button>(login, "btnsubmit").PerformClick);
+                Assert.False(Ui.Get<Label>(login, "label4").Visible);
+                Assert.True(label.Visible);
+                Assert.Equal(before, Mails());
+            }
+        }
     }
 }
