@@ -8,6 +8,7 @@ using System.Net;
 using System.IO;
 using System.Net.NetworkInformation;
 using System.Net.Mail;
+using System.Web;
 
 namespace mineno
 {
@@ -126,8 +127,8 @@ namespace mineno
                     {
                         string json = null;
 
-                        json = "{\"UserName\":\"" + txtloginName.Text + "\",\"Password\":\"" + textloginpass.Text + "\"}";
-                        Byte[] bytes = System.Text.Encoding.ASCII.GetBytes(json);
+                        json = "{\"UserName\":\"" + HttpUtility.JavaScriptStringEncode(txtloginName.Text) + "\",\"Password\":\"" + HttpUtility.JavaScriptStringEncode(textloginpass.Text) + "\"}";
+                        Byte[] bytes = System.Text.Encoding.UTF8.GetBytes(json);
                         streamWriter.Write(bytes, 0, bytes.Length);
                     }
                     var httpResponse = (HttpWebResponse)req.GetResponse();
@@ -209,8 +210,8 @@ namespace mineno
                     {
                         string json = null;
 
-                        json = "{\"UserName\":\"" + email_id + "\"}";
-                        Byte[] bytes = System.Text.Encoding.ASCII.GetBytes(json);
+                        json = "{\"UserName\":\"" + HttpUtility.JavaScriptStringEncode(email_id) + "\"}";
+                        Byte[] bytes = System.Text.Encoding.UTF8.GetBytes(json);
                         streamWriter.Write(bytes, 0, bytes.Length);
                     }
                     var httpResponse = (HttpWebResponse)req.GetResponse();

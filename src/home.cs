@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Net;
 using System.IO;
 using System.Text;
+using System.Web;
 using System.Windows.Forms;
 using System.Threading;
 using System.Xml.XPath;
@@ -2274,10 +2275,10 @@ namespace mineno
                 {
                     string postData = null;
 
-                    postData = "{\"Email\":\"" + username + "\",\"FileName\":\"" + filename + "\",\"userid\":\"" + userid + "\"}";
+                    postData = "{\"Email\":\"" + HttpUtility.JavaScriptStringEncode(username) + "\",\"FileName\":\"" + HttpUtility.JavaScriptStringEncode(filename) + "\",\"userid\":\"" + userid + "\"}";
 
 
-                    byte[] byteArray = Encoding.ASCII.GetBytes(postData);
+                    byte[] byteArray = Encoding.UTF8.GetBytes(postData);
                     stream.Write(byteArray, 0, byteArray.Length);
                 }
 
