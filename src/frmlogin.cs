@@ -163,7 +163,9 @@ namespace mineno
             }
             catch (Exception k)
             {
+                label4.Visible = false;
                 log.WriteErrorLog(k.ToString());
+                MessageBox.Show("Sign in failed");
             }
         }
 
