@@ -92,8 +92,8 @@ namespace mineno.Tests
                             try
                             {
                                 string request = new StreamReader(client.GetStream()).ReadLine();
-                                string answer = seen.Add(request) ? "200 OK\r\nContent-Length: 2\r\n" : "500 Internal Server Error\r\nContent-Length: 0\r\n";
-                                byte[] bytes = Encoding.ASCII.GetBytes("HTTP/1.1 " + answer + "Connection: close\r\n\r\nok");
+                                string status = seen.Add(request) ? "200 OK" : "500 Internal Server Error";
+                                byte[] bytes = Encoding.ASCII.GetBytes("HTTP/1.1 " + status + "\r\nContent-Length: 2\r\nConnection: close\r\n\r\nok");
                                 client.GetStream().Write(bytes, 0, bytes.Length);
                             }
                             catch (IOException) { }
