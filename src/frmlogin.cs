@@ -1,12 +1,10 @@
 using System;
-using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Net;
 using System.IO;
-using System.Net.NetworkInformation;
 using System.Net.Mail;
 using System.Web;
 
@@ -27,19 +25,19 @@ namespace mineno
         #endregion
 
         #region mailsend
-        public void sendmail(string Emailcontent, string mailsender, string senderpassword, string reciver)
+        public void sendmail(string Emailcontent, string mailsender, string senderpassword, string receiver)
         {
             MailMessage mm = new MailMessage();
             SmtpClient sc = new SmtpClient();
             sc.Host = "smtpout.secureserver.net";
             sc.Timeout = 100000;
             mm.From = new MailAddress(mailsender);
-            mm.To.Add(new MailAddress(reciver));
+            mm.To.Add(new MailAddress(receiver));
             mm.IsBodyHtml = true;
             mm.Subject = "Forgotten password";
             mm.Body = Emailcontent;
 
-            sc.Port = Convert.ToInt32(587);
+            sc.Port = 587;
             sc.UseDefaultCredentials = false;
             sc.Credentials = new System.Net.NetworkCredential(mailsender, senderpassword);
 
@@ -87,7 +85,7 @@ namespace mineno
                         using (client1.OpenRead("http://www.baidu.com"))
                             result = true;
                 }
-                catch (Exception ex)
+                catch
                 {
                     result = false;
                 }
@@ -117,26 +115,24 @@ namespace mineno
             try
             {
                 label4.Visible = true;
-                if (CheckForInternetConnection() == true)
+                if (CheckForInternetConnection())
                 {
                     WebRequest req = WebRequest.Create(apiurl + "LoginDwnld");
                     req.Method = "POST";
                     req.ContentType = "application/json; charset=utf-8";
                     req.Headers.Add(HttpRequestHeader.Pragma, "no-cache");
-                    using (var streamWriter = req.GetRequestStream())
+                    using (var stream = req.GetRequestStream())
                     {
-                        string json = null;
-
-                        json = "{\"UserName\":\"" + HttpUtility.JavaScriptStringEncode(txtloginName.Text) + "\",\"Password\":\"" + HttpUtility.JavaScriptStringEncode(textloginpass.Text) + "\"}";
-                        Byte[] bytes = System.Text.Encoding.UTF8.GetBytes(json);
-                        streamWriter.Write(bytes, 0, bytes.Length);
+                        string json = "{\"UserName\":\"" + HttpUtility.JavaScriptStringEncode(txtloginName.Text) + "\",\"Password\":\"" + HttpUtility.JavaScriptStringEncode(textloginpass.Text) + "\"}";
+                        Byte[] bytes = Encoding.UTF8.GetBytes(json);
+                        stream.Write(bytes, 0, bytes.Length);
                     }
                     var httpResponse = (HttpWebResponse)req.GetResponse();
                     var sr = new StreamReader(httpResponse.GetResponseStream());
                     string Textresult = sr.ReadToEnd();
                     httpResponse.Close();
-                    string[] textchange = Textresult.Split('"');
-                    string result = textchange[3];
+                    string[] parts = Textresult.Split('"');
+                    string result = parts[3];
                     if (result != "0")
                     {
                         label4.Visible = false;
@@ -161,10 +157,10 @@ namespace mineno
                     MessageBox.Show(message, title, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
-            catch (Exception k)
+            catch (Exception ex)
             {
                 label4.Visible = false;
-                log.WriteErrorLog(k.ToString());
+                log.WriteErrorLog(ex.ToString());
                 MessageBox.Show("Sign in failed");
             }
         }
@@ -172,7 +168,7 @@ namespace mineno
         #region timer
         private void timer1_Tick(object sender, EventArgs e)
         {
-            label1.Text = Convert.ToString(DateTime.Now.ToLongDateString()) + " " + DateTime.Now.ToShortTimeString().ToString();
+            label1.Text = DateTime.Now.ToLongDateString() + " " + DateTime.Now.ToShortTimeString();
         }
         #endregion
 
@@ -208,20 +204,18 @@ namespace mineno
                     req.Method = "POST";
                     req.ContentType = "application/json; charset=utf-8";
                     req.Headers.Add(HttpRequestHeader.Pragma, "no-cache");
-                    using (var streamWriter = req.GetRequestStream())
+                    using (var stream = req.GetRequestStream())
                     {
-                        string json = null;
-
-                        json = "{\"UserName\":\"" + HttpUtility.JavaScriptStringEncode(email_id) + "\"}";
-                        Byte[] bytes = System.Text.Encoding.UTF8.GetBytes(json);
-                        streamWriter.Write(bytes, 0, bytes.Length);
+                        string json = "{\"UserName\":\"" + HttpUtility.JavaScriptStringEncode(email_id) + "\"}";
+                        Byte[] bytes = Encoding.UTF8.GetBytes(json);
+                        stream.Write(bytes, 0, bytes.Length);
                     }
                     var httpResponse = (HttpWebResponse)req.GetResponse();
                     var sr = new StreamReader(httpResponse.GetResponseStream());
                     string Textresult = sr.ReadToEnd();
                     httpResponse.Close();
-                    string[] textchange = Textresult.Split('"');
-                    string result = textchange[3];
+                    string[] parts = Textresult.Split('"');
+                    string result = parts[3];
                     if (result == "0")
                     {
                         label4.Visible = false;
@@ -239,10 +233,10 @@ namespace mineno
                     }
                 }
             }
-            catch(Exception Ex)
+            catch (Exception ex)
             {
                 label4.Visible = false;
-                log.WriteErrorLog(Ex.ToString());
+                log.WriteErrorLog(ex.ToString());
                 this.lblpasw.ForeColor = Color.Red;
                 lblpasw.Text = "Password could not be sent";
                 this.lblpasw.Visible = true;
