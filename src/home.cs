@@ -1,6 +1,5 @@
 using System; 
 using System.ComponentModel; 
-using System.Data; 
 using System.Diagnostics;
 using System.Drawing; 
 using System.Net;
@@ -8,11 +7,7 @@ using System.IO;
 using System.Text;
 using System.Web;
 using System.Windows.Forms;
-using System.Threading;
-using System.Xml.XPath;
 using System.Xml;
-using System.Xml.Serialization;
-using System.Security.Cryptography;
 
 namespace mineno 
 { 
@@ -2094,9 +2089,6 @@ namespace mineno
                     lbl_rest_client.Text = software;
                     dis_res_client_new = description;
                 }
-                else 
-                {
-                }
             }
             Refreshform();
              
@@ -2111,8 +2103,7 @@ namespace mineno
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            
-            lbltime.Text = Convert.ToString(DateTime.Now.ToLongDateString()) + " " + DateTime.Now.ToShortTimeString().ToString();
+            lbltime.Text = DateTime.Now.ToLongDateString() + " " + DateTime.Now.ToShortTimeString();
         }
 
         private void btn_min_Click(object sender, EventArgs e)
@@ -2122,12 +2113,9 @@ namespace mineno
 
         private void btn_close_Click(object sender, EventArgs e)
         {
-            {
-                Close();
-                this.Dispose();
-                Process.GetCurrentProcess().Kill();
-            }
-
+            Close();
+            this.Dispose();
+            Process.GetCurrentProcess().Kill();
         }
 
         private void btnrestaurant_Click(object sender, EventArgs e)
@@ -2226,22 +2214,20 @@ namespace mineno
 
         private void btnsignout_Click(object sender, EventArgs e)
         {
-            {
-                this.Hide();
-                frmlogin flogin = new frmlogin();
-                flogin.Show();
-            }
+            this.Hide();
+            frmlogin flogin = new frmlogin();
+            flogin.Show();
         }
 
         public static bool CheckForInternetConnection()
         {
-            bool internetstaty;
+            bool connected;
             try
             {
                 using (var client = new WebClient())
                 using (var stream = client.OpenRead("http://www.google.com"))
                 {
-                    internetstaty = true;
+                    connected = true;
                 }
             }
             catch
@@ -2251,17 +2237,17 @@ namespace mineno
                     using (var client = new WebClient())
                     using (var stream = client.OpenRead("http://www.baidu.com"))
                     {
-                        internetstaty = true ;
+                        connected = true;
                     }
                 }
                 catch(Exception)
                 {
-                    internetstaty = false;
+                    connected = false;
                 }
             }
-            return internetstaty;
+            return connected;
         }
-        public void sentData(string filename)
+        public void sendData(string filename)
         {
             try 
             {
@@ -2273,9 +2259,7 @@ namespace mineno
                 request.Headers.Add(HttpRequestHeader.Pragma, "no-cache");
                 using (Stream stream = request.GetRequestStream())
                 {
-                    string postData = null;
-
-                    postData = "{\"Email\":\"" + HttpUtility.JavaScriptStringEncode(username) + "\",\"FileName\":\"" + HttpUtility.JavaScriptStringEncode(filename) + "\",\"userid\":\"" + userid + "\"}";
+                    string postData = "{\"Email\":\"" + HttpUtility.JavaScriptStringEncode(username) + "\",\"FileName\":\"" + HttpUtility.JavaScriptStringEncode(filename) + "\",\"userid\":\"" + userid + "\"}";
 
 
                     byte[] byteArray = Encoding.UTF8.GetBytes(postData);
@@ -2321,7 +2305,7 @@ namespace mineno
                    if (soft_flag == "supermarket5") { path = "\\ZKPOS_Supermarket_Inventory_App.rar"; }
                    if (soft_flag == "supermarket4") { path = "\\ZKPOS_Supermarket_Price_Checking_App.rar"; }
                    if (soft_flag == "android1") { path = "\\ZKPOS_ZKPOS_Standalone_App.rar"; }
-                   if (System.IO.File.Exists(folderBrowserDialog1.SelectedPath + path) == true)
+                   if (System.IO.File.Exists(folderBrowserDialog1.SelectedPath + path))
                    {
                        MessageBox.Show("The file already exist.");
                    }
@@ -2329,14 +2313,14 @@ namespace mineno
                    {
                        if (CheckForInternetConnection())
                        {
-                           this.sentData(lblsoftname.Text);
+                           this.sendData(lblsoftname.Text);
                            lbldownload_time1.Text = "0 kb/s";
                            lbldownload_time2.Text = "0%";
                            lbldownload_time3.Text = "0 MB's";
                            panel_progresbar.Visible = true;
                            btnget.Visible = false;
                            btndownloader_close.Visible = false;
-                           string x = string.Empty;
+                           string downloadurl = string.Empty;
                            if (soft_flag == "Restaurant1")
                            {
                                WebRequest fileURL = WebRequest.Create("http://store.example/mineno_software/restaurant/ZKPOS Restaurant.rar");
@@ -2344,11 +2328,11 @@ namespace mineno
                                     {
                                         fileURL.GetResponse();
                                         fileURL.Abort();
-                                        x = "http://store.example/mineno_software/restaurant/ZKPOS Restaurant.rar";
+                                        downloadurl = "http://store.example/mineno_software/restaurant/ZKPOS Restaurant.rar";
 
                                         wcdownloader.DownloadFileCompleted += new AsyncCompletedEventHandler(this.filedownloadcomplete);
                                         wcdownloader.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.ProgressChanged);
-                                        Uri downloaduri = x.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(x) : new Uri("http://" + x);
+                                        Uri downloaduri = downloadurl.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(downloadurl) : new Uri("http://" + downloadurl);
                                         swdownloader.Start();
                                         wcdownloader.DownloadFileAsync(downloaduri, folderBrowserDialog1.SelectedPath + "\\ZKPOS_Restaurant.rar");
                                     }
@@ -2368,11 +2352,11 @@ namespace mineno
                                 {
                                     fileURL.GetResponse();
                                     fileURL.Abort();
-                                    x = "http://store.example/mineno_software/retail/ZKPos Retail.rar";
+                                    downloadurl = "http://store.example/mineno_software/retail/ZKPos Retail.rar";
 
                                     wcdownloader.DownloadFileCompleted += new AsyncCompletedEventHandler(this.filedownloadcomplete);
                                     wcdownloader.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.ProgressChanged);
-                                    Uri downloaduri = x.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(x) : new Uri("http://" + x);
+                                    Uri downloaduri = downloadurl.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(downloadurl) : new Uri("http://" + downloadurl);
                                     swdownloader.Start();
                                     wcdownloader.DownloadFileAsync(downloaduri, folderBrowserDialog1.SelectedPath + "\\ZKPOS_Retail.rar");
                                 }
@@ -2392,10 +2376,10 @@ namespace mineno
                                 {
                                     fileURL.GetResponse();
                                     fileURL.Abort();
-                                    x = "http://store.example/mineno_software/wholesale/ZKPOS Wholesale.rar";
+                                    downloadurl = "http://store.example/mineno_software/wholesale/ZKPOS Wholesale.rar";
                                     wcdownloader.DownloadFileCompleted += new AsyncCompletedEventHandler(this.filedownloadcomplete);
                                     wcdownloader.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.ProgressChanged);
-                                    Uri downloaduri = x.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(x) : new Uri("http://" + x);
+                                    Uri downloaduri = downloadurl.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(downloadurl) : new Uri("http://" + downloadurl);
                                     swdownloader.Start();
                                     wcdownloader.DownloadFileAsync(downloaduri, folderBrowserDialog1.SelectedPath + "\\ZKPOS_Wholesale.rar");
                                 }
@@ -2415,11 +2399,11 @@ namespace mineno
                                 {
                                     fileURL.GetResponse();
                                     fileURL.Abort();
-                                    x = "http://store.example/mineno_software/supermarket/ZKPOS Supermarket.rar";
+                                    downloadurl = "http://store.example/mineno_software/supermarket/ZKPOS Supermarket.rar";
 
                                     wcdownloader.DownloadFileCompleted += new AsyncCompletedEventHandler(this.filedownloadcomplete);
                                     wcdownloader.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.ProgressChanged);
-                                    Uri downloaduri = x.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(x) : new Uri("http://" + x);
+                                    Uri downloaduri = downloadurl.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(downloadurl) : new Uri("http://" + downloadurl);
                                     swdownloader.Start();
                                     wcdownloader.DownloadFileAsync(downloaduri, folderBrowserDialog1.SelectedPath + "\\ZKPOS_Supermarket.rar");
                                 }
@@ -2439,10 +2423,10 @@ namespace mineno
                                 {
                                     fileURL.GetResponse();
                                     fileURL.Abort();
-                                    x = "http://store.example/mineno_software/restaurantbo/ZKPOS Restaurant Back Office.rar";
+                                    downloadurl = "http://store.example/mineno_software/restaurantbo/ZKPOS Restaurant Back Office.rar";
                                     wcdownloader.DownloadFileCompleted += new AsyncCompletedEventHandler(this.filedownloadcomplete);
                                     wcdownloader.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.ProgressChanged);
-                                    Uri downloaduri = x.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(x) : new Uri("http://" + x);
+                                    Uri downloaduri = downloadurl.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(downloadurl) : new Uri("http://" + downloadurl);
                                     swdownloader.Start();
                                     wcdownloader.DownloadFileAsync(downloaduri, folderBrowserDialog1.SelectedPath + "\\ZKPOS_Restaurant_Back_Office.rar");
                                 }
@@ -2462,11 +2446,11 @@ namespace mineno
                                 {
                                     fileURL.GetResponse();
                                     fileURL.Abort();
-                                    x = "http://store.example/mineno_software/retailbo/ZKPOS Retail Back Office.rar";
+                                    downloadurl = "http://store.example/mineno_software/retailbo/ZKPOS Retail Back Office.rar";
 
                                     wcdownloader.DownloadFileCompleted += new AsyncCompletedEventHandler(this.filedownloadcomplete);
                                     wcdownloader.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.ProgressChanged);
-                                    Uri downloaduri = x.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(x) : new Uri("http://" + x);
+                                    Uri downloaduri = downloadurl.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(downloadurl) : new Uri("http://" + downloadurl);
                                     swdownloader.Start();
                                     wcdownloader.DownloadFileAsync(downloaduri, folderBrowserDialog1.SelectedPath + "\\ZKPOS_Retail_Back_Office.rar");
                                 }
@@ -2486,10 +2470,10 @@ namespace mineno
                                 {
                                     fileURL.GetResponse();
                                     fileURL.Abort();
-                                    x = "http://store.example/mineno_software/wholesalebo/ZKPOS Wholesale Back Office.rar";
+                                    downloadurl = "http://store.example/mineno_software/wholesalebo/ZKPOS Wholesale Back Office.rar";
                                     wcdownloader.DownloadFileCompleted += new AsyncCompletedEventHandler(this.filedownloadcomplete);
                                     wcdownloader.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.ProgressChanged);
-                                    Uri downloaduri = x.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(x) : new Uri("http://" + x);
+                                    Uri downloaduri = downloadurl.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(downloadurl) : new Uri("http://" + downloadurl);
                                     swdownloader.Start();
                                     wcdownloader.DownloadFileAsync(downloaduri, folderBrowserDialog1.SelectedPath + "\\ZKPOS_Wholesale_Back_Office.rar");
                                 }
@@ -2510,10 +2494,10 @@ namespace mineno
                                 {
                                     fileURL.GetResponse();
                                     fileURL.Abort();
-                                    x = "http://store.example/mineno_software/supermarketbo/ZKPOS Supermarket Back Office.rar";
+                                    downloadurl = "http://store.example/mineno_software/supermarketbo/ZKPOS Supermarket Back Office.rar";
                                     wcdownloader.DownloadFileCompleted += new AsyncCompletedEventHandler(this.filedownloadcomplete);
                                     wcdownloader.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.ProgressChanged);
-                                    Uri downloaduri = x.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(x) : new Uri("http://" + x);
+                                    Uri downloaduri = downloadurl.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(downloadurl) : new Uri("http://" + downloadurl);
                                     swdownloader.Start();
                                     wcdownloader.DownloadFileAsync(downloaduri, folderBrowserDialog1.SelectedPath + "\\ZKPOS_Supermarket_Back_Office.rar");
                                 }
@@ -2533,10 +2517,10 @@ namespace mineno
                                 {
                                     fileURL.GetResponse();
                                     fileURL.Abort();
-                                    x = "http://store.example/mineno_software/android/ZKPOS_Restaurant_Order_App.rar";
+                                    downloadurl = "http://store.example/mineno_software/android/ZKPOS_Restaurant_Order_App.rar";
                                     wcdownloader.DownloadFileCompleted += new AsyncCompletedEventHandler(this.filedownloadcomplete);
                                     wcdownloader.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.ProgressChanged);
-                                    Uri downloaduri = x.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(x) : new Uri("http://" + x);
+                                    Uri downloaduri = downloadurl.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(downloadurl) : new Uri("http://" + downloadurl);
                                     swdownloader.Start();
                                     wcdownloader.DownloadFileAsync(downloaduri, folderBrowserDialog1.SelectedPath + "\\ZKPOS_Restaurant_Order_App.rar");
                                 }
@@ -2556,10 +2540,10 @@ namespace mineno
                                 {
                                     fileURL.GetResponse();
                                     fileURL.Abort();
-                                    x = "http://store.example/mineno_software/android/ZKPOS_Restaurant_Report_App.rar";
+                                    downloadurl = "http://store.example/mineno_software/android/ZKPOS_Restaurant_Report_App.rar";
                                     wcdownloader.DownloadFileCompleted += new AsyncCompletedEventHandler(this.filedownloadcomplete);
                                     wcdownloader.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.ProgressChanged);
-                                    Uri downloaduri = x.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(x) : new Uri("http://" + x);
+                                    Uri downloaduri = downloadurl.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(downloadurl) : new Uri("http://" + downloadurl);
                                     swdownloader.Start();
                                     wcdownloader.DownloadFileAsync(downloaduri, folderBrowserDialog1.SelectedPath + "\\ZKPOS_Restaurant_Report_App.rar");
                                 }
@@ -2579,10 +2563,10 @@ namespace mineno
                                 {
                                     fileURL.GetResponse();
                                     fileURL.Abort();
-                                    x = "http://store.example/mineno_software/android/ZKPOS_Retail_Report_App.rar";
+                                    downloadurl = "http://store.example/mineno_software/android/ZKPOS_Retail_Report_App.rar";
                                     wcdownloader.DownloadFileCompleted += new AsyncCompletedEventHandler(this.filedownloadcomplete);
                                     wcdownloader.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.ProgressChanged);
-                                    Uri downloaduri = x.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(x) : new Uri("http://" + x);
+                                    Uri downloaduri = downloadurl.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(downloadurl) : new Uri("http://" + downloadurl);
                                     swdownloader.Start();
                                     wcdownloader.DownloadFileAsync(downloaduri, folderBrowserDialog1.SelectedPath + "\\ZKPOS_Retail_Report_App.rar");
                                 }
@@ -2602,10 +2586,10 @@ namespace mineno
                                 {
                                     fileURL.GetResponse();
                                     fileURL.Abort();
-                                    x = "http://store.example/mineno_software/android/ZKPOS_Wholesale_Report_App.rar";
+                                    downloadurl = "http://store.example/mineno_software/android/ZKPOS_Wholesale_Report_App.rar";
                                     wcdownloader.DownloadFileCompleted += new AsyncCompletedEventHandler(this.filedownloadcomplete);
                                     wcdownloader.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.ProgressChanged);
-                                    Uri downloaduri = x.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(x) : new Uri("http://" + x);
+                                    Uri downloaduri = downloadurl.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(downloadurl) : new Uri("http://" + downloadurl);
                                     swdownloader.Start();
                                     wcdownloader.DownloadFileAsync(downloaduri, folderBrowserDialog1.SelectedPath + "\\ZKPOS_Wholesale_Report_App.rar");
                                 }
@@ -2625,10 +2609,10 @@ namespace mineno
                                 {
                                     fileURL.GetResponse();
                                     fileURL.Abort();
-                                    x = "http://store.example/mineno_software/android/ZKPOS_Supermarket_Report_App.rar";
+                                    downloadurl = "http://store.example/mineno_software/android/ZKPOS_Supermarket_Report_App.rar";
                                     wcdownloader.DownloadFileCompleted += new AsyncCompletedEventHandler(this.filedownloadcomplete);
                                     wcdownloader.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.ProgressChanged);
-                                    Uri downloaduri = x.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(x) : new Uri("http://" + x);
+                                    Uri downloaduri = downloadurl.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(downloadurl) : new Uri("http://" + downloadurl);
                                     swdownloader.Start();
                                     wcdownloader.DownloadFileAsync(downloaduri, folderBrowserDialog1.SelectedPath + "\\ZKPOS_Supermarket_Report_App.rar");
                                 }
@@ -2648,10 +2632,10 @@ namespace mineno
                                 {
                                     fileURL.GetResponse();
                                     fileURL.Abort();
-                                    x = "http://store.example/mineno_software/android/ZKPOS_Supermarket_Inventory_App.rar";
+                                    downloadurl = "http://store.example/mineno_software/android/ZKPOS_Supermarket_Inventory_App.rar";
                                     wcdownloader.DownloadFileCompleted += new AsyncCompletedEventHandler(this.filedownloadcomplete);
                                     wcdownloader.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.ProgressChanged);
-                                    Uri downloaduri = x.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(x) : new Uri("http://" + x);
+                                    Uri downloaduri = downloadurl.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(downloadurl) : new Uri("http://" + downloadurl);
                                     swdownloader.Start();
                                     wcdownloader.DownloadFileAsync(downloaduri, folderBrowserDialog1.SelectedPath + "\\ZKPOS_Supermarket_Inventory_App.rar");
                                 }
@@ -2671,10 +2655,10 @@ namespace mineno
                                 {
                                     fileURL.GetResponse();
                                     fileURL.Abort();
-                                    x = "http://store.example/mineno_software/android/ZKPOS_Supermarket_Price_Checking_App.rar";
+                                    downloadurl = "http://store.example/mineno_software/android/ZKPOS_Supermarket_Price_Checking_App.rar";
                                     wcdownloader.DownloadFileCompleted += new AsyncCompletedEventHandler(this.filedownloadcomplete);
                                     wcdownloader.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.ProgressChanged);
-                                    Uri downloaduri = x.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(x) : new Uri("http://" + x);
+                                    Uri downloaduri = downloadurl.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(downloadurl) : new Uri("http://" + downloadurl);
                                     swdownloader.Start();
                                     wcdownloader.DownloadFileAsync(downloaduri, folderBrowserDialog1.SelectedPath + "\\ZKPOS_Supermarket_Price_Checking_App.rar");
                                 }
@@ -2694,10 +2678,10 @@ namespace mineno
                                 {
                                     fileURL.GetResponse();
                                     fileURL.Abort();
-                                    x = "http://store.example/mineno_software/android/ZKPOS_Web_Android_Report_App.rar";
+                                    downloadurl = "http://store.example/mineno_software/android/ZKPOS_Web_Android_Report_App.rar";
                                     wcdownloader.DownloadFileCompleted += new AsyncCompletedEventHandler(this.filedownloadcomplete);
                                     wcdownloader.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.ProgressChanged);
-                                    Uri downloaduri = x.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(x) : new Uri("http://" + x);
+                                    Uri downloaduri = downloadurl.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(downloadurl) : new Uri("http://" + downloadurl);
                                     swdownloader.Start();
                                     wcdownloader.DownloadFileAsync(downloaduri, folderBrowserDialog1.SelectedPath + "\\ZKPOS_Web_Android_Report_App.rar");
                                 }
@@ -2717,10 +2701,10 @@ namespace mineno
                                 {
                                     fileURL.GetResponse();
                                     fileURL.Abort();
-                                    x = "http://store.example/mineno_software/android/ZKPOS_Standalone_App.rar";
+                                    downloadurl = "http://store.example/mineno_software/android/ZKPOS_Standalone_App.rar";
                                     wcdownloader.DownloadFileCompleted += new AsyncCompletedEventHandler(this.filedownloadcomplete);
                                     wcdownloader.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.ProgressChanged);
-                                    Uri downloaduri = x.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(x) : new Uri("http://" + x);
+                                    Uri downloaduri = downloadurl.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(downloadurl) : new Uri("http://" + downloadurl);
                                     swdownloader.Start();
                                     wcdownloader.DownloadFileAsync(downloaduri, folderBrowserDialog1.SelectedPath + "\\ZKPOS_ZKPOS_Standalone_App.rar");
                                 }
@@ -2740,10 +2724,10 @@ namespace mineno
                                 {
                                     fileURL.GetResponse();
                                     fileURL.Abort();
-                                    x = "http://store.example/mineno_software/android/ZKPOS_Restaurant_Client_App.rar";
+                                    downloadurl = "http://store.example/mineno_software/android/ZKPOS_Restaurant_Client_App.rar";
                                     wcdownloader.DownloadFileCompleted += new AsyncCompletedEventHandler(this.filedownloadcomplete);
                                     wcdownloader.DownloadProgressChanged += new DownloadProgressChangedEventHandler(this.ProgressChanged);
-                                    Uri downloaduri = x.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(x) : new Uri("http://" + x);
+                                    Uri downloaduri = downloadurl.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(downloadurl) : new Uri("http://" + downloadurl);
                                     swdownloader.Start();
                                     wcdownloader.DownloadFileAsync(downloaduri, folderBrowserDialog1.SelectedPath + "\\ZKPOS_Restaurant_Client_App.rar");
                                 }

@@ -12,7 +12,7 @@ namespace mineno.Tests
             string logFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ErrorLog.txt");
             File.Delete(logFile);
             using (var home = new home())
-                Ui.Offline(() => home.sentData("Retail"));
+                Ui.Offline(() => home.sendData("Retail"));
             Assert.Contains("WebException", File.ReadAllText(logFile));
         }
     }
