@@ -41,7 +41,7 @@ namespace mineno
         private System.Windows.Forms.Panel panel5;
         private System.Windows.Forms.Panel panel_restaurant;
         private System.Windows.Forms.Panel panel_restaurant_ordering_app;
-        private System.Windows.Forms.Panel panel_restauarantbo;
+        private System.Windows.Forms.Panel panel_restaurant_BO;
         private System.Windows.Forms.Panel panel_restaurant_report_app;
         private System.Windows.Forms.Panel panel_restaurant_client_app;
         private System.Windows.Forms.Panel panel_web_android_report_app;
@@ -120,9 +120,9 @@ namespace mineno
         string dis_zkpos_sa_new = "0";
         string dis_res_client_new = "0";
 
-        private Label lbldownload_time3;
-        private Label lbldownload_time2;
-        private Label lbldownload_time1;
+        private Label lbldownload_size;
+        private Label lbldownload_percent;
+        private Label lbldownload_speed;
         private Panel panel_progresbar;
         private ProgressBar progressBar1;
         private Button btndownloader_close;
@@ -215,9 +215,9 @@ namespace mineno
             this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
             this.panel_downloader = new System.Windows.Forms.Panel();
             this.panel_progresbar = new System.Windows.Forms.Panel();
-            this.lbldownload_time3 = new System.Windows.Forms.Label();
-            this.lbldownload_time2 = new System.Windows.Forms.Label();
-            this.lbldownload_time1 = new System.Windows.Forms.Label();
+            this.lbldownload_size = new System.Windows.Forms.Label();
+            this.lbldownload_percent = new System.Windows.Forms.Label();
+            this.lbldownload_speed = new System.Windows.Forms.Label();
             this.progressBar1 = new System.Windows.Forms.ProgressBar();
             this.lbl_discription = new System.Windows.Forms.Label();
             this.panel_logo = new System.Windows.Forms.Panel();
@@ -264,7 +264,7 @@ namespace mineno
             this.panel_restaurant_ordering_app = new System.Windows.Forms.Panel();
             this.lbl_rest_ordering = new System.Windows.Forms.Label();
             this.panel_new_rest_oa = new System.Windows.Forms.Panel();
-            this.panel_restauarantbo = new System.Windows.Forms.Panel();
+            this.panel_restaurant_BO = new System.Windows.Forms.Panel();
             this.lbl_rest_bo = new System.Windows.Forms.Label();
             this.panel_new_rest_bo = new System.Windows.Forms.Panel();
             this.panel_restaurant = new System.Windows.Forms.Panel();
@@ -340,7 +340,7 @@ namespace mineno
             this.panel4.SuspendLayout();
             this.panel_restaurant_client_app.SuspendLayout();
             this.panel_restaurant_ordering_app.SuspendLayout();
-            this.panel_restauarantbo.SuspendLayout();
+            this.panel_restaurant_BO.SuspendLayout();
             this.panel_restaurant.SuspendLayout();
             this.tabPage2.SuspendLayout();
             this.panel14.SuspendLayout();
@@ -478,9 +478,9 @@ namespace mineno
             // panel_progresbar
             // 
             this.panel_progresbar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.panel_progresbar.Controls.Add(this.lbldownload_time3);
-            this.panel_progresbar.Controls.Add(this.lbldownload_time2);
-            this.panel_progresbar.Controls.Add(this.lbldownload_time1);
+            this.panel_progresbar.Controls.Add(this.lbldownload_size);
+            this.panel_progresbar.Controls.Add(this.lbldownload_percent);
+            this.panel_progresbar.Controls.Add(this.lbldownload_speed);
             this.panel_progresbar.Controls.Add(this.progressBar1);
             this.panel_progresbar.Location = new System.Drawing.Point(126, 65);
             this.panel_progresbar.Name = "panel_progresbar";
@@ -488,37 +488,37 @@ namespace mineno
             this.panel_progresbar.TabIndex = 6;
             this.panel_progresbar.Visible = false;
             // 
-            // lbldownload_time3
+            // lbldownload_size
             // 
-            this.lbldownload_time3.AutoSize = true;
-            this.lbldownload_time3.Font = new System.Drawing.Font("Verdana", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lbldownload_time3.Location = new System.Drawing.Point(269, 31);
-            this.lbldownload_time3.Margin = new System.Windows.Forms.Padding(3);
-            this.lbldownload_time3.Name = "lbldownload_time3";
-            this.lbldownload_time3.Size = new System.Drawing.Size(0, 13);
-            this.lbldownload_time3.TabIndex = 5;
-            this.lbldownload_time3.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lbldownload_size.AutoSize = true;
+            this.lbldownload_size.Font = new System.Drawing.Font("Verdana", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbldownload_size.Location = new System.Drawing.Point(269, 31);
+            this.lbldownload_size.Margin = new System.Windows.Forms.Padding(3);
+            this.lbldownload_size.Name = "lbldownload_size";
+            this.lbldownload_size.Size = new System.Drawing.Size(0, 13);
+            this.lbldownload_size.TabIndex = 5;
+            this.lbldownload_size.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
-            // lbldownload_time2
+            // lbldownload_percent
             // 
-            this.lbldownload_time2.AutoSize = true;
-            this.lbldownload_time2.Font = new System.Drawing.Font("Verdana", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lbldownload_time2.Location = new System.Drawing.Point(168, 30);
-            this.lbldownload_time2.Margin = new System.Windows.Forms.Padding(3);
-            this.lbldownload_time2.Name = "lbldownload_time2";
-            this.lbldownload_time2.Size = new System.Drawing.Size(0, 13);
-            this.lbldownload_time2.TabIndex = 4;
-            this.lbldownload_time2.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.lbldownload_percent.AutoSize = true;
+            this.lbldownload_percent.Font = new System.Drawing.Font("Verdana", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbldownload_percent.Location = new System.Drawing.Point(168, 30);
+            this.lbldownload_percent.Margin = new System.Windows.Forms.Padding(3);
+            this.lbldownload_percent.Name = "lbldownload_percent";
+            this.lbldownload_percent.Size = new System.Drawing.Size(0, 13);
+            this.lbldownload_percent.TabIndex = 4;
+            this.lbldownload_percent.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
-            // lbldownload_time1
+            // lbldownload_speed
             // 
-            this.lbldownload_time1.AutoSize = true;
-            this.lbldownload_time1.Font = new System.Drawing.Font("Verdana", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lbldownload_time1.Location = new System.Drawing.Point(12, 31);
-            this.lbldownload_time1.Margin = new System.Windows.Forms.Padding(3);
-            this.lbldownload_time1.Name = "lbldownload_time1";
-            this.lbldownload_time1.Size = new System.Drawing.Size(0, 13);
-            this.lbldownload_time1.TabIndex = 3;
+            this.lbldownload_speed.AutoSize = true;
+            this.lbldownload_speed.Font = new System.Drawing.Font("Verdana", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbldownload_speed.Location = new System.Drawing.Point(12, 31);
+            this.lbldownload_speed.Margin = new System.Windows.Forms.Padding(3);
+            this.lbldownload_speed.Name = "lbldownload_speed";
+            this.lbldownload_speed.Size = new System.Drawing.Size(0, 13);
+            this.lbldownload_speed.TabIndex = 3;
             // 
             // progressBar1
             // 
@@ -1102,7 +1102,7 @@ namespace mineno
             // 
             this.panel4.Controls.Add(this.panel_restaurant_client_app);
             this.panel4.Controls.Add(this.panel_restaurant_ordering_app);
-            this.panel4.Controls.Add(this.panel_restauarantbo);
+            this.panel4.Controls.Add(this.panel_restaurant_BO);
             this.panel4.Controls.Add(this.panel_restaurant);
             this.panel4.Location = new System.Drawing.Point(0, 8);
             this.panel4.Name = "panel4";
@@ -1181,19 +1181,19 @@ namespace mineno
             this.panel_new_rest_oa.Size = new System.Drawing.Size(30, 30);
             this.panel_new_rest_oa.TabIndex = 0;
             // 
-            // panel_restauarantbo
+            // panel_restaurant_BO
             // 
-            this.panel_restauarantbo.BackColor = System.Drawing.Color.Transparent;
-            this.panel_restauarantbo.BackgroundImage = global::mineno.Properties.Resources.Restaurant2;
-            this.panel_restauarantbo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.panel_restauarantbo.Controls.Add(this.lbl_rest_bo);
-            this.panel_restauarantbo.Controls.Add(this.panel_new_rest_bo);
-            this.panel_restauarantbo.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.panel_restauarantbo.Location = new System.Drawing.Point(151, 0);
-            this.panel_restauarantbo.Name = "panel_restauarantbo";
-            this.panel_restauarantbo.Size = new System.Drawing.Size(145, 175);
-            this.panel_restauarantbo.TabIndex = 1;
-            this.panel_restauarantbo.Click += new System.EventHandler(this.panel_restauarantbo_Click);
+            this.panel_restaurant_BO.BackColor = System.Drawing.Color.Transparent;
+            this.panel_restaurant_BO.BackgroundImage = global::mineno.Properties.Resources.Restaurant2;
+            this.panel_restaurant_BO.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.panel_restaurant_BO.Controls.Add(this.lbl_rest_bo);
+            this.panel_restaurant_BO.Controls.Add(this.panel_new_rest_bo);
+            this.panel_restaurant_BO.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.panel_restaurant_BO.Location = new System.Drawing.Point(151, 0);
+            this.panel_restaurant_BO.Name = "panel_restaurant_BO";
+            this.panel_restaurant_BO.Size = new System.Drawing.Size(145, 175);
+            this.panel_restaurant_BO.TabIndex = 1;
+            this.panel_restaurant_BO.Click += new System.EventHandler(this.panel_restaurant_BO_Click);
             // 
             // lbl_rest_bo
             // 
@@ -1205,7 +1205,7 @@ namespace mineno
             this.lbl_rest_bo.Size = new System.Drawing.Size(137, 40);
             this.lbl_rest_bo.TabIndex = 3;
             this.lbl_rest_bo.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lbl_rest_bo.Click += new System.EventHandler(this.panel_restauarantbo_Click);
+            this.lbl_rest_bo.Click += new System.EventHandler(this.panel_restaurant_BO_Click);
             // 
             // panel_new_rest_bo
             // 
@@ -1921,7 +1921,7 @@ namespace mineno
             this.panel4.ResumeLayout(false);
             this.panel_restaurant_client_app.ResumeLayout(false);
             this.panel_restaurant_ordering_app.ResumeLayout(false);
-            this.panel_restauarantbo.ResumeLayout(false);
+            this.panel_restaurant_BO.ResumeLayout(false);
             this.panel_restaurant.ResumeLayout(false);
             this.tabPage2.ResumeLayout(false);
             this.panel14.ResumeLayout(false);
@@ -2314,9 +2314,9 @@ namespace mineno
                        if (CheckForInternetConnection())
                        {
                            this.sendData(lblsoftname.Text);
-                           lbldownload_time1.Text = "0 kb/s";
-                           lbldownload_time2.Text = "0%";
-                           lbldownload_time3.Text = "0 MB's";
+                           lbldownload_speed.Text = "0 kb/s";
+                           lbldownload_percent.Text = "0%";
+                           lbldownload_size.Text = "0 MB's";
                            panel_progresbar.Visible = true;
                            btnget.Visible = false;
                            btndownloader_close.Visible = false;
@@ -2782,10 +2782,10 @@ namespace mineno
 
         private void ProgressChanged(object sender, DownloadProgressChangedEventArgs e)
         {
-            lbldownload_time1.Text = string.Format("{0} kb/s", (e.BytesReceived / 1024d / swdownloader.Elapsed.TotalSeconds).ToString("0.00"));
+            lbldownload_speed.Text = string.Format("{0} kb/s", (e.BytesReceived / 1024d / swdownloader.Elapsed.TotalSeconds).ToString("0.00"));
             progressBar1.Value = e.ProgressPercentage;
-            lbldownload_time2.Text = e.ProgressPercentage.ToString() + "%";
-            lbldownload_time3.Text = string.Format("{0} MB's", (e.BytesReceived / 1024d / 1024d).ToString("0.00"), (e.TotalBytesToReceive / 1024d / 1024d).ToString("0.00"));
+            lbldownload_percent.Text = e.ProgressPercentage.ToString() + "%";
+            lbldownload_size.Text = string.Format("{0} MB's", (e.BytesReceived / 1024d / 1024d).ToString("0.00"), (e.TotalBytesToReceive / 1024d / 1024d).ToString("0.00"));
         }
 
         private void btndownloader_close_Click(object sender, EventArgs e)
@@ -2813,7 +2813,7 @@ namespace mineno
             tabControl1.Enabled = false;
         }
 
-        private void panel_restauarantbo_Click(object sender, EventArgs e)
+        private void panel_restaurant_BO_Click(object sender, EventArgs e)
         {
             cr_soft_name = lbl_rest_bo.Text;
             soft_flag = "Restaurant2";

@@ -53,8 +53,8 @@ namespace mineno.Tests
             Assert.Equal(File.ReadAllBytes(Path.Combine(Ui.Root, "stubs", "store", "mineno_software", "restaurant", "ZKPOS Restaurant.rar")),
                 File.ReadAllBytes(Path.Combine(folder, "ZKPOS_Restaurant.rar")));
             Assert.InRange(progress, 1, 100);
-            Assert.Equal("100%", Ui.Get<Label>(home, "lbldownload_time2").Text);
-            Assert.Equal("0.67 MB's", Ui.Get<Label>(home, "lbldownload_time3").Text);
+            Assert.Equal("100%", Ui.Get<Label>(home, "lbldownload_percent").Text);
+            Assert.Equal("0.67 MB's", Ui.Get<Label>(home, "lbldownload_size").Text);
             Assert.Equal(recorded + 1, Records().Length);
             Assert.StartsWith("ravi@shop.example," + Ui.Get<Label>(home, "lbl_rest").Text + ",102,", Records().Last());
         }
